@@ -26,6 +26,7 @@ namespace Termo_mess
                     Program.f1.MB_port_select.Text = Program.f1.ports[0];
                 }
 
+                Program.f1.MB_speed_select.Items.Clear();
                 Program.f1.MB_speed_select.Items.AddRange(new Object[] { "9600", "19200", "38400", "115200" });
                 // Preselects 9600 to match the speed label shown above.
                 Program.f1.MB_speed_select.Text = "9600";

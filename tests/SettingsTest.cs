@@ -18,5 +18,7 @@ public class SettingsTest
         Assert.Equal("9600", f.MB_speed_select.Text);
         Assert.Equal("Speed: 9600", f.MB_speed_text.Text);
         Assert.True(f.MB_speed_text.Visible);
+        new Settings().set();
+        Assert.Equal(4, f.MB_speed_select.Items.Count);
     }
 }
